@@ -1,0 +1,4 @@
+/// <summary>
+/// Left unsealed, unlike most bridges here, so other components may derive from it.
+/// </summary>
+public class AnimationScrollTexture : LifeViewMonoBehaviour.AnimationScrollTextureBase {}

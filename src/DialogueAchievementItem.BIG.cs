@@ -1,0 +1,4 @@
+/// <summary>
+/// Bridge onto the application-layer base rather than the shared view layer.
+/// </summary>
+public sealed class DialogueAchievementItem : ApplicationViewMonoBehaviour.DialogueAchievementItemBase {}

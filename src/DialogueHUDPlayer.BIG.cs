@@ -1,0 +1,4 @@
+/// <summary>
+/// Base class spells Hud in mixed case while this class uses HUD.
+/// </summary>
+public sealed class DialogueHUDPlayer : ApplicationViewMonoBehaviour.DialogueHudPlayerBase {}

@@ -1,0 +1,5 @@
+/// <summary>
+/// Class name differs from the file name; renaming either can break scene references to this
+/// script.
+/// </summary>
+public sealed class DialoguePromptCitizenTask : LifeViewMonoBehaviour.DialoguePromptCitizenTaskBase {}

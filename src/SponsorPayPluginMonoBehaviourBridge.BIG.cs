@@ -1,0 +1,6 @@
+using UnityEngine;
+
+/// <summary>
+/// Sealed subclass only to expose the plugin behaviour as an attachable component.
+/// </summary>
+public sealed class SponsorPayPluginMonoBehaviourBridge : SponsorPayPluginMonoBehaviour {}

@@ -1,0 +1,5 @@
+/// <summary>
+/// Concrete sealed subclass so the engine can attach the shared base logic as a named script
+/// component.
+/// </summary>
+public sealed class WidgetWindowListenerTween : LifeViewMonoBehaviour.WidgetWindowListenerTweenBase {}
