@@ -6,15 +6,16 @@ namespace Life.Unity.Application
 	/// </summary>
 	public sealed class Game
 	{
-		readonly UnityEngine.MonoBehaviour entry;
 		/// <summary>
 		/// The scene's loading screen until Start takes it down; null in a scene without one.
 		/// </summary>
 		IUnityLoadingScreen loadingScreen;
 
+		/// <summary>
+		/// Built by the entry component in its Awake; nothing the game does yet needs the entry itself.
+		/// </summary>
 		public Game( UnityEngine.MonoBehaviour entry )
 		{
-			this.entry = entry;
 		}
 
 		public void Awake()
