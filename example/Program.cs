@@ -63,7 +63,6 @@ static class Program
 		Console.WriteLine( "Icon test harness" );
 		GameObject testingObject = new GameObject( "Testing" );
 		testingObject.AddComponent<Testing>();
-		GUI.click = null;
 		testingObject.SendMessage( "OnGUI" );
 		ShowIcons( "OnGUI, no click" );
 		GUI.click = new Vector2( 50f, 50f );
