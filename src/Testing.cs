@@ -55,6 +55,7 @@ public class Testing : MonoBehaviour
 					Instantiate( www[i].assetBundle.mainAsset );
 					// Passing false frees the bundle data but keeps the instance just created.
 					www[i].assetBundle.Unload( false );
+					www[i].Dispose();
 					www.RemoveAt( i );
 				}
 			}
@@ -62,7 +63,8 @@ public class Testing : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Coroutine variant: waits for one download, then instantiates every GameObject in the bundle.
+	/// Coroutine variant: waits for one download, instantiates every GameObject in the bundle, then
+	/// unloads the bundle and disposes of the request.
 	/// </summary>
 	IEnumerator LoadByWWW( string url )
 	{
@@ -77,6 +79,9 @@ public class Testing : MonoBehaviour
 		{
 			Instantiate( asset );
 		}
+
+		www.assetBundle.Unload( false );
+		www.Dispose();
 	}
 
 	/// <summary>

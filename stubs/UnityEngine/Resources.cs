@@ -38,6 +38,10 @@ namespace UnityEngine
 
 		public bool isDone { get; }
 		public AssetBundle assetBundle { get; }
+
+		public void Dispose()
+		{
+		}
 	}
 
 	/// <summary>
