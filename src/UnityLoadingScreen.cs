@@ -40,7 +40,7 @@ public sealed class UnityLoadingScreen : MonoBehaviour, IUnityLoadingScreen
 	{
 		// The UI must be added before the lookup, since Find only returns active objects already
 		// in the scene.
-		GameObject loadingUI = NGUITools.AddChild( gameObject, LoadingUI );
+		NGUITools.AddChild( gameObject, LoadingUI );
 		progressBar = GameObject.Find( ProgressBarName );
 		// Captured once here, before any SetProgress call changes the scale.
 		progressBarSize = progressBar.transform.localScale;
